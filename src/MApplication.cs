@@ -1,0 +1,4 @@
+public static class MApplication
+{
+	public static int CurrentLevel = 1;
+}
