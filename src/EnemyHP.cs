@@ -35,7 +35,7 @@ public class EnemyHP : MonoBehaviour
 		if (cl.collider.tag == "GoodBullet") 
 		{
 			this.hp--;
-			if (hp <= 0)//если у врага закончились хп
+			if (hp == 0)//если у врага закончились хп
 			{
 				GameObject Ex = Instantiate(Vzriv, transform.position, new Quaternion(0.0f, 0.0f, 0.0f, 1.0f)) as GameObject;
 				Destroy(Ex.gameObject, 2.0f);
