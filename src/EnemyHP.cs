@@ -37,7 +37,7 @@ public class EnemyHP : MonoBehaviour
 			this.hp--;
 			if (hp == 0)//если у врага закончились хп
 			{
-				GameObject Ex = Instantiate(Vzriv, transform.position, new Quaternion(0.0f, 0.0f, 0.0f, 1.0f));
+				GameObject Ex = Instantiate(Vzriv, transform.position, Quaternion.identity);
 				Destroy(Ex, 2.0f);
 				// Destroy takes effect after this frame, so the score update below still runs.
 				Destroy (gameObject);

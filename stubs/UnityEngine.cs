@@ -10,9 +10,7 @@ namespace UnityEngine
 
 	public struct Quaternion
 	{
-		public Quaternion(float x, float y, float z, float w)
-		{
-		}
+		public static Quaternion identity;
 	}
 
 	public class Transform
