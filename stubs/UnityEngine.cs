@@ -91,7 +91,3 @@ namespace UnityEngine.UI
 		public string text;
 	}
 }
-
-namespace UnityEngine.SceneManagement
-{
-}
